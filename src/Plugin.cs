@@ -18,7 +18,7 @@ public sealed class Plugin : StratumPlugin
     {
         pipeline.AddAsset("h3vr.otherloader", "item_data", "assetbundle_sosigspawner");
     }
-    internal void ConfigurePipelineTwo(AssetPipeline<IEnumerator> pipeline)
+    internal void ConfigureLatePipeline(AssetPipeline<IEnumerator> pipeline)
     {
         pipeline.AddAsset("h3vr.otherloader", "item_first_late", "late_assetbundle_sosigspawner");
     }
